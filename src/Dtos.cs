@@ -22,3 +22,31 @@ public record ChangePasswordRequest(
     string NewMasterPasswordHash,
     string NewProtectedSymmetricKey,
     int NewKdfIterations);
+
+/// <summary>
+/// MaxUsers defaults to 0 and ValidUntil to null when the caller omits them.
+/// </summary>
+public record LicenseStatusDto(string Edition, bool IsTrialBuild, int DaysRemaining, bool Expired, string Licensee, int MaxUsers = 0, DateTimeOffset? ValidUntil = null);
+public record ActivateLicenseRequest(string Key);
+/// <summary>
+/// Error and Licensee may be null.
+/// </summary>
+public record ActivateLicenseResponse(bool Ok, string? Error, string? Licensee);
+/// <summary>
+/// Admin-vergebene Department-Mitgliedschaft beim Anlegen eines
+/// Users.
+/// </summary>
+public record AdminCreateUserMembership(Guid DepartmentId, string EncryptedDepartmentKey, bool CanWrite);
+/// <summary>
+/// Keys and each membership's department key arrive already in protected or encrypted form;
+/// RecoveryKey is optional and defaults to null.
+/// </summary>
+public record AdminCreateUserRequest(
+    string Email, string Name,
+    int KdfIterations, string MasterPasswordHash,
+    string ProtectedSymmetricKey,
+    string PublicKey, string ProtectedPrivateKey,
+    AdminCreateUserMembership[] Memberships,
+    string? RecoveryKey = null);
+
+public record SetKeysRequest(string PublicKey, string ProtectedPrivateKey);
